@@ -1,0 +1,47 @@
+using System;
+
+namespace Lorriro.AppMiscs
+{
+    public class SingleProcess : IDisposable
+    {
+        private unsafe void* m_hSemaphore;
+        private string m_szProcessId;
+        private bool m_bOwnerSemaphore;
+        public unsafe SingleProcess()
+        {
+            m_hSemaphore = null;
+            m_szProcessId = null;
+        }
+        unsafe void pd()
+        {
+            void* s = m_hSemaphore;
+            // Null and -1 both mean no handle is held, so a second call does nothing.
+            if (s != null && s != (void*)(-1))
+            {
+                // Release only when this instance took the slot; releasing an unowned semaphore
+                // would raise its count.
+                if (m_bOwnerSemaphore)
+                {
+                    Module1.ReleaseSemaphore(s, 1, null);
+                }
+                Module1.CloseHandle(m_hSemaphore);
+                m_hSemaphore = null;
+                m_szProcessId = null;
+                m_bOwnerSemaphore = false;
+            }
+        }
+        protected virtual void Dispose(Boolean s)
+        {
+            if (s)
+            {
+                pd();
+            }
+        }
+        public void Dispose()
+        {
+            Dispose(true);
+            System.GC.SuppressFinalize(this);
+        }
+        public static int AppWindowPropertyValue = 40270;
+    }
+}
