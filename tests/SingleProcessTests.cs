@@ -1,4 +1,3 @@
-using Lorriro.AppMiscs;
 using Xunit;
 
 namespace Lorriro.AppMiscs.Tests
