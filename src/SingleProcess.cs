@@ -22,9 +22,9 @@ namespace Lorriro.AppMiscs
                 // would raise its count.
                 if (m_bOwnerSemaphore)
                 {
-                    Module1.ReleaseSemaphore(s, 1, null);
+                    NativeMethods.ReleaseSemaphore(s, 1, null);
                 }
-                Module1.CloseHandle(m_hSemaphore);
+                NativeMethods.CloseHandle(m_hSemaphore);
                 m_hSemaphore = null;
                 m_szProcessId = null;
                 m_bOwnerSemaphore = false;

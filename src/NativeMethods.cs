@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace Lorriro.AppMiscs
 {
     // The Windows functions SingleProcess calls, from kernel32.dll.
-    internal static unsafe class Module1
+    internal static unsafe class NativeMethods
     {
         [DllImport("kernel32.dll")]
         internal static extern int ReleaseSemaphore(void* hSemaphore, int lReleaseCount, int* lpPreviousCount);
