@@ -12,7 +12,7 @@ namespace Lorriro.AppMiscs
             m_hSemaphore = null;
             m_szProcessId = null;
         }
-        unsafe void pd()
+        unsafe void CloseSemaphore()
         {
             void* s = m_hSemaphore;
             // Null and -1 both mean no handle is held, so a second call does nothing.
@@ -30,11 +30,11 @@ namespace Lorriro.AppMiscs
                 m_bOwnerSemaphore = false;
             }
         }
-        protected virtual void Dispose(Boolean s)
+        protected virtual void Dispose(Boolean disposing)
         {
-            if (s)
+            if (disposing)
             {
-                pd();
+                CloseSemaphore();
             }
         }
         public void Dispose()
