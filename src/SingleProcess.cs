@@ -14,15 +14,14 @@ namespace Lorriro.AppMiscs
         }
         unsafe void CloseSemaphore()
         {
-            void* s = m_hSemaphore;
             // Null and -1 both mean no handle is held, so a second call does nothing.
-            if (s != null && s != (void*)(-1))
+            if (m_hSemaphore != null && m_hSemaphore != (void*)(-1))
             {
                 // Release only when this instance took the slot; releasing an unowned semaphore
                 // would raise its count.
                 if (m_bOwnerSemaphore)
                 {
-                    NativeMethods.ReleaseSemaphore(s, 1, null);
+                    NativeMethods.ReleaseSemaphore(m_hSemaphore, 1, null);
                 }
                 NativeMethods.CloseHandle(m_hSemaphore);
                 m_hSemaphore = null;
